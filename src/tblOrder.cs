@@ -1,0 +1,86 @@
+namespace TapsDataAccess.Model
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class tblOrder
+    {
+        public tblOrder()
+        {
+            this.tblOrderItems = new HashSet<tblOrderItem>();
+            this.tblPaymentSummaries = new HashSet<tblPaymentSummary>();
+        }
+    
+        public int id { get; set; }
+        public System.Guid StoreId { get; set; }
+        public System.Guid CustomerId { get; set; }
+        public string BillingAddress { get; set; }
+        public string BillingCity { get; set; }
+        public string BillingState { get; set; }
+        public string BillingCountry { get; set; }
+        public string BillingCustomerName { get; set; }
+        public string BillingContactNo { get; set; }
+        public string ShippingAddress { get; set; }
+        public string ShippingCity { get; set; }
+        public string ShippingState { get; set; }
+        public string ShippingCountry { get; set; }
+        public string ShippingCustomerName { get; set; }
+        public string ShippingContactNo { get; set; }
+        public Nullable<int> OrderStatusId { get; set; }
+        public Nullable<int> ShippingStatusId { get; set; }
+        public Nullable<int> PaymentStatusId { get; set; }
+        public string PaymentMethodSystemName { get; set; }
+        public string CustomerCurrencyCode { get; set; }
+        public Nullable<decimal> CurrencyRate { get; set; }
+        public Nullable<int> CustomerTaxDisplayTypeId { get; set; }
+        public string VatNumber { get; set; }
+        public Nullable<decimal> OrderSubtotalInclTax { get; set; }
+        public Nullable<decimal> OrderSubtotalExclTax { get; set; }
+        public Nullable<decimal> OrderSubTotalDiscountInclTax { get; set; }
+        public Nullable<decimal> OrderSubTotalDiscountExclTax { get; set; }
+        public Nullable<decimal> OrderShippingInclTax { get; set; }
+        public Nullable<decimal> OrderShippingExclTax { get; set; }
+        public Nullable<decimal> PaymentMethodAdditionalFeeInclTax { get; set; }
+        public Nullable<decimal> PaymentMethodAdditionalFeeExclTax { get; set; }
+        public Nullable<decimal> TaxRates { get; set; }
+        public Nullable<decimal> OrderTax { get; set; }
+        public Nullable<decimal> OrderDiscount { get; set; }
+        public Nullable<decimal> OrderTotal { get; set; }
+        public Nullable<decimal> RefundedAmount { get; set; }
+        public Nullable<int> RewardPointsWereAdded { get; set; }
+        public string CheckoutAttributeDescription { get; set; }
+        public string CheckoutAttributesXml { get; set; }
+        public Nullable<int> CustomerLanguageId { get; set; }
+        public Nullable<int> AffiliateId { get; set; }
+        public string CustomerIp { get; set; }
+        public Nullable<bool> AllowStoringCreditCardNumber { get; set; }
+        public string CardType { get; set; }
+        public string CardName { get; set; }
+        public string CardNumber { get; set; }
+        public string MaskedCreditCardNumber { get; set; }
+        public Nullable<int> CardCvv2 { get; set; }
+        public Nullable<int> CardExpirationMonth { get; set; }
+        public Nullable<int> CardExpirationyear { get; set; }
+        public Nullable<int> AuthorizationTransactionId { get; set; }
+        public string AuthorizationTransactionCode { get; set; }
+        public string AuthorizationTransactionResult { get; set; }
+        public Nullable<int> CaptureTransactionId { get; set; }
+        public string CaptureTransactionResult { get; set; }
+        public Nullable<int> SubscriptionTransactionId { get; set; }
+        public string PurchaseOrderNumber { get; set; }
+        public Nullable<System.DateTime> PaidDateUtc { get; set; }
+        public string ShippingMethod { get; set; }
+        public string ShippingRateComputationMethodSystemName { get; set; }
+        public string CustomValuesXml { get; set; }
+        public Nullable<bool> Deleted { get; set; }
+        public System.DateTime CreatedOnUtc { get; set; }
+        public Nullable<int> AuthorizeWorkId { get; set; }
+        public Nullable<decimal> AuthorizeWorkshopCommission { get; set; }
+    
+        public virtual aspnet_Users aspnet_Users { get; set; }
+        public virtual tblOrderStatu tblOrderStatu { get; set; }
+        public virtual tblOrderStatu tblOrderStatu1 { get; set; }
+        public virtual ICollection<tblOrderItem> tblOrderItems { get; set; }
+        public virtual ICollection<tblPaymentSummary> tblPaymentSummaries { get; set; }
+    }
+}
