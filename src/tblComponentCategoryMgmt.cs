@@ -1,0 +1,7 @@
+namespace TapsDataAccess.Model
+{
+    public partial class tblComponentCategoryMgmt
+    {
+        public int id { get; set; }
+    }
+}

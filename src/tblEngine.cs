@@ -1,0 +1,7 @@
+namespace TapsDataAccess.Model
+{
+    public partial class tblEngine
+    {
+        public int id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace TapsDataAccess.Model
+{
+    public partial class tblGoogleMapAddress
+    {
+        public int id { get; set; }
+    }
+}
