@@ -19,6 +19,14 @@ namespace TapsDataAccess.Tests
 
         public TapsEntities Open() => new TapsEntities(new DbContextOptionsBuilder<TapsEntities>().UseSqlite(connection).Options);
 
+        /// <summary>Saves the entities, with all that they reach, through one context.</summary>
+        public void Save(params object[] entities)
+        {
+            using var db = Open();
+            db.AddRange(entities);
+            db.SaveChanges();
+        }
+
         public void Dispose() => connection.Dispose();
     }
 }
