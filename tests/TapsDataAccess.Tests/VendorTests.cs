@@ -30,8 +30,10 @@ namespace TapsDataAccess.Tests
             Assert.Equal(new[] { ("Radiator", true, 5), ("Wiper", false, 5) }, loaded.tblRecommendedComponents.Select(c => (c.ComponentName, c.Flag, c.idVendor)).OrderBy(c => c));
             Assert.Equal(new[] { ("Perodua Myvi 2018-2022", 5), ("Proton Saga 2016-2020", 5) },
                 loaded.tblRecommendedVehicles.Select(v => ($"{v.Make} {v.Model} {v.FromYear}-{v.ToYear}", v.idVendor)).OrderBy(v => v));
-            Assert.Equal(("Ali Motor", "ali@example.com"), (db.tblVendorApplications.Single().CompanyName, db.tblVendorApplications.Single().Email));
-            Assert.Equal(("A1234567", "siti@example.com"), (db.tblVendor_SellerApplications.Single().IC_PassportNo, db.tblVendor_SellerApplications.Single().EmailAddress));
+            var application = db.tblVendorApplications.Single();
+            Assert.Equal(("Ali Motor", "ali@example.com"), (application.CompanyName, application.Email));
+            var sellerApplication = db.tblVendor_SellerApplications.Single();
+            Assert.Equal(("A1234567", "siti@example.com"), (sellerApplication.IC_PassportNo, sellerApplication.EmailAddress));
         }
     }
 }
