@@ -77,14 +77,14 @@ namespace TapsDataAccess.Model
         /// Products this vendor owns, lazy-loaded by Entity Framework because the property is
         /// virtual.
         /// </summary>
-        public virtual System.Collections.Generic.ICollection<tblProductMgmt> tblProductMgmts { get; set; }
-        public virtual System.Collections.Generic.ICollection<tblProductMgmtBak> tblProductMgmtBaks { get; set; }
-        public virtual System.Collections.Generic.ICollection<tblRecommendedComponent> tblRecommendedComponents { get; set; }
-        public virtual System.Collections.Generic.ICollection<tblRecommendedVehicle> tblRecommendedVehicles { get; set; }
+        public virtual ICollection<tblProductMgmt> tblProductMgmts { get; set; }
+        public virtual ICollection<tblProductMgmtBak> tblProductMgmtBaks { get; set; }
+        public virtual ICollection<tblRecommendedComponent> tblRecommendedComponents { get; set; }
+        public virtual ICollection<tblRecommendedVehicle> tblRecommendedVehicles { get; set; }
         /// <summary>
         /// Offers this vendor has made against buyers' wish lists, matching
         /// tblWishListOffer.idVendor.
         /// </summary>
-        public virtual System.Collections.Generic.ICollection<tblWishListOffer> tblWishListOffers { get; set; }
+        public virtual ICollection<tblWishListOffer> tblWishListOffers { get; set; }
     }
 }

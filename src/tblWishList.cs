@@ -28,6 +28,6 @@ namespace TapsDataAccess.Model
         public virtual aspnet_Users aspnet_Users { get; set; }
         public virtual tblComponentCategoryMgmt tblComponentCategoryMgmt { get; set; }
         public virtual tblModelMgmt tblModelMgmt { get; set; }
-        public virtual System.Collections.Generic.ICollection<tblWishListOffer> tblWishListOffers { get; set; }
+        public virtual ICollection<tblWishListOffer> tblWishListOffers { get; set; }
     }
 }

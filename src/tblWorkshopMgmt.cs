@@ -35,6 +35,6 @@ namespace TapsDataAccess.Model
         public virtual tblCountryMgmt tblCountryMgmt { get; set; }
         public virtual tblCountryStateMgmt tblCountryStateMgmt { get; set; }
         public virtual tblStateCityMgmt tblStateCityMgmt { get; set; }
-        public virtual System.Collections.Generic.ICollection<tblGoogleMapAddress> tblGoogleMapAddresses { get; set; }
+        public virtual ICollection<tblGoogleMapAddress> tblGoogleMapAddresses { get; set; }
     }
 }

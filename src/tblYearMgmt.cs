@@ -16,7 +16,7 @@ namespace TapsDataAccess.Model
         /// </summary>
         public string Year { get; set; }
     
-        public virtual System.Collections.Generic.ICollection<tblModelTrimEngineTransmissionYear> tblModelTrimEngineTransmissionYears { get; set; }
-        public virtual System.Collections.Generic.ICollection<tblProductVehicle> tblProductVehicles { get; set; }
+        public virtual ICollection<tblModelTrimEngineTransmissionYear> tblModelTrimEngineTransmissionYears { get; set; }
+        public virtual ICollection<tblProductVehicle> tblProductVehicles { get; set; }
     }
 }
