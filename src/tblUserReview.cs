@@ -4,13 +4,13 @@ namespace TapsDataAccess.Model
     
     public class tblUserReview
     {
+        public int id { get; set; }
+        public System.Guid idUser { get; set; }
+        public string Review { get; set; }
         /// <summary>
         /// Rate is stored as text, so callers must parse it before doing any numeric comparison or
         /// averaging.
         /// </summary>
-        public int id { get; set; }
-        public System.Guid idUser { get; set; }
-        public string Review { get; set; }
         public string Rate { get; set; }
         public int idProduct { get; set; }
         public Nullable<System.DateTime> CreatedDate { get; set; }
